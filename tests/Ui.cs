@@ -66,7 +66,7 @@ namespace Tests
             return path;
         }
 
-        public static Button Find(Control parent, string text)
+        private static Button Find(Control parent, string text)
         {
             return All(parent).OfType<Button>().First(b => b.Text == text);
         }
