@@ -33,10 +33,10 @@ namespace Tests
         }
 
         [Fact]
-        public void ConvertsPellanoToClassicShowingEachLineLength()
+        public void ConvertsPellanoToClassic()
         {
             string path = Ui.Document("Avwg evsjvq", "Kg© Puv`");
-            Assert.Equal(2, Ui.Press(this.form, "Pellano To Classic", path));
+            Assert.Equal(0, Ui.Press(this.form, "Pellano To Classic", path));
             Assert.Equal("Avwg evsjvq Kg© Puv` \r", File.ReadAllText(path + "_conv_Pellano.doc"));
         }
 
@@ -45,6 +45,17 @@ namespace Tests
         {
             string path = Ui.Document("Avwg");
             Ui.Press(this.form, "Classic To Pellano", null);
+            Assert.Equal(new[] { path }, Directory.GetFiles(Path.GetDirectoryName(path)));
+        }
+
+        [Fact]
+        public void ADocumentThatCannotBeOpenedIsReportedOnceAndNothingWritten()
+        {
+            string path = Ui.Document("Avwg");
+            using (new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.None))
+            {
+                Assert.Equal(1, Ui.Press(this.form, "Classic To Pellano", path));
+            }
             Assert.Equal(new[] { path }, Directory.GetFiles(Path.GetDirectoryName(path)));
         }
 

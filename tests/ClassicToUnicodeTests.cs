@@ -52,5 +52,16 @@ namespace Tests
             Ui.Press(this.form, "Classic To Unicode", null);
             Assert.Equal(new[] { path }, Directory.GetFiles(Path.GetDirectoryName(path)));
         }
+
+        [Fact]
+        public void ADocumentThatCannotBeOpenedIsReportedOnceAndNothingWritten()
+        {
+            string path = Ui.Document("Avwg");
+            using (new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.None))
+            {
+                Assert.Equal(1, Ui.Press(this.form, "Classic To Unicode", path));
+            }
+            Assert.Equal(new[] { path }, Directory.GetFiles(Path.GetDirectoryName(path)));
+        }
     }
 }

@@ -151,7 +151,11 @@ namespace ClassicToPellanoConverter
             if (fileOpen.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 fileName = fileOpen.FileName;
-                rtfToTxt(fileName);
+                if (!rtfToTxt(fileName))
+                {
+                    label1.Visible = false;
+                    return;
+                }
                 // This file is the text copy that rtfToTxt just wrote next to the source. It is
                 // deleted once conversion is done.
                 FileStream inputFile = new FileStream(fileName + ".txt", FileMode.Open, FileAccess.Read, FileShare.None);
@@ -273,6 +277,7 @@ namespace ClassicToPellanoConverter
             }
             else
             {
+                label1.Visible = false;
                 this.Refresh();
             }
         }
@@ -357,17 +362,18 @@ namespace ClassicToPellanoConverter
         /// <summary>
         /// Word opens the source file, whatever format it accepts, and its plain content text is
         /// written to fl_name + ".txt" with File.WriteAllText's default UTF-8 encoding. That
-        /// encoding matches the UTF-8 reader in both converters. Any failure is reported only as a
-        /// message, and the caller continues afterwards.
+        /// encoding matches the UTF-8 reader in both converters. A failure quits Word, shows its
+        /// message and returns false, and the caller then stops.
         /// </summary>
-        private void rtfToTxt(string fl_name)
+        private bool rtfToTxt(string fl_name)
         {
             object fileName = fl_name;
             object oMissing = System.Reflection.Missing.Value;
+            Word.Application wordApp = null;
             try
             {
                 string txtPath;
-                Word.Application wordApp = new Word.Application();
+                wordApp = new Word.Application();
                 Word.Document aDoc = wordApp.Documents.Open(ref fileName, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing);
                 Word.Document activeDoc = wordApp.ActiveDocument;
                 string strText = activeDoc.Content.Text;
@@ -378,8 +384,14 @@ namespace ClassicToPellanoConverter
             }
             catch (Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show("Some 'dll' is missing.please Re-install Office ");
+                if (wordApp != null)
+                {
+                    wordApp.Quit(ref oMissing, ref oMissing, ref oMissing);
+                }
+                System.Windows.Forms.MessageBox.Show(ex.Message);
+                return false;
             }
+            return true;
         }
 
         private void btnLnkInputComb_Click(object sender, EventArgs e)
@@ -405,7 +417,11 @@ namespace ClassicToPellanoConverter
             if (fileOpen.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 fileName = fileOpen.FileName;
-                rtfToTxt(fileName);
+                if (!rtfToTxt(fileName))
+                {
+                    label1.Visible = false;
+                    return;
+                }
                 FileStream inputFile = new FileStream(fileName + ".txt", FileMode.Open, FileAccess.Read, FileShare.None);
                 StreamReader inputStream = new StreamReader(inputFile, System.Text.Encoding.UTF8);
                 FileStream outputFile = new FileStream(fileName + "_conv_Pellano.doc", FileMode.Create, FileAccess.Write);
@@ -413,7 +429,7 @@ namespace ClassicToPellanoConverter
                 while ((strSingle = inputStream.ReadLine()) != null)
                 {
                     charLegth = strSingle.Length;
-                    MessageBox.Show(Convert.ToString(charLegth));
+                    System.Diagnostics.Debug.WriteLine(Convert.ToString(charLegth));
                     for (int i = 0; i < charLegth; i++)
                     {
                         singleChar = strSingle.Substring(i, 1);
@@ -503,6 +519,7 @@ namespace ClassicToPellanoConverter
             }
             else
             {
+                label1.Visible = false;
                 this.Refresh();
             }
         }

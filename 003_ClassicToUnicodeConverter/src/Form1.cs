@@ -114,10 +114,15 @@ namespace ClassicToUnicodeConverter
             if (op.ShowDialog() == DialogResult.OK)
             {
                 label1.Visible = true;
+                label1.Refresh();
                 fileName = op.FileName;
-                // This must finish before the open below. If it fails it only shows a message, no
-                // .txt exists, and the FileStream open throws.
-                rtfToTxt(fileName);           // convert rtf to 'txt'  
+                // This must finish before the open below. If it fails it shows Word's message and
+                // the conversion stops, as no .txt exists.
+                if (!rtfToTxt(fileName))           // convert rtf to 'txt'  
+                {
+                    label1.Visible = false;
+                    return;
+                }
                 FileStream RFile = new FileStream(fileName + ".txt", FileMode.Open, FileAccess.Read, FileShare.None);
                 StreamReader RStream = new StreamReader(RFile, Encoding.UTF8);
 
@@ -204,11 +209,11 @@ namespace ClassicToUnicodeConverter
                                     (texArrayStr[j + 1] == "œ") || (texArrayStr[j + 1] == "è") || (texArrayStr[j + 1] == "©") ||
                                     (texArrayStr[j + 1] == "ø") || (texArrayStr[j + 1] == "¬") || (texArrayStr[j + 1] == "¢") ||
                                     (texArrayStr[j + 1] == "£") || (texArrayStr[j + 1] == "¿") || (texArrayStr[j + 1] == "‘") ||
-                                    (texArrayStr[j + 1] == "ÍÍ") || (texArrayStr[j + 1] == "Œ") || (texArrayStr[j + 1] == "’") ||
+                                    (texArrayStr[j + 1] == "Í") || (texArrayStr[j + 1] == "Œ") || (texArrayStr[j + 1] == "’") ||
                                     (texArrayStr[j + 1] == "‹") || (texArrayStr[j + 1] == "¨") || (texArrayStr[j + 1] == "ª") ||
                                     (texArrayStr[j + 1] == "Ö") || (texArrayStr[j + 1] == "«") ||
                                     (texArrayStr[j - 1] == "¤") || (texArrayStr[j - 1] == "›") || (texArrayStr[j - 1] == "š") ||
-                                    (texArrayStr[j - 1] == "™") || (texArrayStr[j - 1] == "˜ ") || (texArrayStr[j - 1] == "®") ||
+                                    (texArrayStr[j - 1] == "™") || (texArrayStr[j - 1] == "˜") || (texArrayStr[j - 1] == "®") ||
                                     (texArrayStr[j - 1] == "¯") || (texArrayStr[j - 1] == "—") || (texArrayStr[j - 1] == "”") ||
                                     (texArrayStr[j - 1] == "•")
                                    ) ;
@@ -234,12 +239,12 @@ namespace ClassicToUnicodeConverter
                                    (texArrayStr[j - 1] == "Ÿ") || (texArrayStr[j - 1] == "¥") || (texArrayStr[j - 1] == "§") ||
                                    (texArrayStr[j - 1] == "œ") || (texArrayStr[j - 1] == "è") || (texArrayStr[j - 1] == "ø") ||
                                    (texArrayStr[j - 1] == "¬") || (texArrayStr[j - 1] == "¢") || (texArrayStr[j - 1] == "£") ||
-                                   (texArrayStr[j - 1] == "¿") || (texArrayStr[j - 1] == "‘") || (texArrayStr[j - 1] == "ÍÍ") ||
+                                   (texArrayStr[j - 1] == "¿") || (texArrayStr[j - 1] == "‘") || (texArrayStr[j - 1] == "Í") ||
                                    (texArrayStr[j - 1] == "Œ") || (texArrayStr[j - 1] == "’") || (texArrayStr[j - 1] == "‹") ||
                                    (texArrayStr[j - 1] == "¨") || (texArrayStr[j - 1] == "ª") || (texArrayStr[j - 1] == "Ö") ||
                                    (texArrayStr[j - 1] == "«") || (texArrayStr[j - 1] == "s") || (texArrayStr[j - 1] == "t") || (texArrayStr[j - 1] == "u") ||
                                    (texArrayStr[j - 2] == "¤") || (texArrayStr[j - 2] == "›") || (texArrayStr[j - 2] == "š") ||
-                                   (texArrayStr[j - 2] == "™") || (texArrayStr[j - 2] == "˜ ") || (texArrayStr[j - 2] == "®") ||
+                                   (texArrayStr[j - 2] == "™") || (texArrayStr[j - 2] == "˜") || (texArrayStr[j - 2] == "®") ||
                                    (texArrayStr[j - 2] == "¯") || (texArrayStr[j - 2] == "—") || (texArrayStr[j - 2] == "”") ||
                                    (texArrayStr[j - 2] == "•")
                                    )
@@ -476,17 +481,18 @@ namespace ClassicToUnicodeConverter
         }
 
         /// <summary>
-        /// Opens the chosen file in Word and writes its plain text to fl_name + ".txt". Any failure
-        /// shows the Office message, whatever the cause.
+        /// Opens the chosen file in Word and writes its plain text to fl_name + ".txt". A failure
+        /// quits Word, shows its message and returns false.
         /// </summary>
-        void rtfToTxt(string fl_name)
+        bool rtfToTxt(string fl_name)
         {
             object Doc_name = fl_name;
 
             object missing = System.Reflection.Missing.Value;
+            ApplicationClass wordApp = null;
             try
             {
-                ApplicationClass wordApp = new ApplicationClass();
+                wordApp = new ApplicationClass();
 
                 Document myDoc = wordApp.Documents.Open(ref Doc_name, ref missing, ref missing,
                 ref missing, ref missing, ref missing, ref missing, ref missing, ref missing,
@@ -506,8 +512,14 @@ namespace ClassicToUnicodeConverter
             }
             catch (Exception ex)
             {
-                MessageBox.Show("Some 'dll' is missing.please Re-install Office ");
+                if (wordApp != null)
+                {
+                    wordApp.Quit(ref missing, ref missing, ref missing);
+                }
+                MessageBox.Show(ex.Message);
+                return false;
             }
+            return true;
 
            
         }

@@ -77,7 +77,8 @@ namespace Microsoft.Office.Interop.Word
                 }
             }
 
-            // Each paragraph of the content ends with '\r', as in Word.
+            // Each paragraph of the content ends with '\r', as in Word, where even an empty
+            // document holds one paragraph.
             StringBuilder content = new StringBuilder();
             using (StringReader reader = new StringReader(text))
             {
@@ -86,6 +87,10 @@ namespace Microsoft.Office.Interop.Word
                 {
                     content.Append(line).Append('\r');
                 }
+            }
+            if (content.Length == 0)
+            {
+                content.Append('\r');
             }
 
             Document document = new Document(content.ToString());
