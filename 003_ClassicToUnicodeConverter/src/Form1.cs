@@ -29,7 +29,6 @@ namespace ClassicToUnicodeConverter
         private string fnlChar;
         private string convString;
         private string sortedStr;
-        private int FnlCount;
 
         /// <summary>
         /// Clean up any resources being used.
@@ -103,9 +102,7 @@ namespace ClassicToUnicodeConverter
             string str = "";
 
             string TextString;
-            string NewlyCharacter;
-            string reminingChar;
-            string fnlString;
+            string currentChar;
             int count = 0;
 
 
@@ -139,20 +136,17 @@ namespace ClassicToUnicodeConverter
 
                     for (int i = 0; i < count; i++)
                     {
-                        NewlyCharacter = TextString.Substring(i, 1);
-                        str = str + NewlyCharacter;
+                        str = str + TextString.Substring(i, 1);
                     }
-                    char newLineChar = '\r';
-                    reminingChar = System.Convert.ToString(newLineChar);
-                    str = str + reminingChar;
+                    str = str + "\r";
                 }
 
                 // Extract Each Character
-                fnlString = "";
+                currentChar = "";
 
                 for (int i = 0; i < str.Length; i++)
                 {
-                    fnlString = str.Substring(i, 1);
+                    currentChar = str.Substring(i, 1);
 
                     // Only an "A" followed by "v" is merged into "আ", and the "v" is skipped. Each
                     // line gets a trailing '\r', so an "A" is never the last character and the i +
@@ -164,7 +158,7 @@ namespace ClassicToUnicodeConverter
                     }
                     else
                     {
-                        sortedStr = sortedStr + fnlString;
+                        sortedStr = sortedStr + currentChar;
 
                     }
                 }
@@ -219,7 +213,7 @@ namespace ClassicToUnicodeConverter
                                    ) ;
                         }
                     }
-                    catch (Exception e1)
+                    catch (Exception)
                     {
                     }
 
@@ -265,7 +259,7 @@ namespace ClassicToUnicodeConverter
                             j--;
                         }
                     }
-                    catch (Exception e2)
+                    catch (Exception)
                     {
                     }
                 }
@@ -297,7 +291,7 @@ namespace ClassicToUnicodeConverter
                             }
                         }
                     }
-                    catch (Exception e3)
+                    catch (Exception)
                     {
                     }
                 }
@@ -332,7 +326,7 @@ namespace ClassicToUnicodeConverter
 
                         }
                     }
-                    catch (Exception e4)
+                    catch (Exception)
                     {
                     }
                 }
@@ -353,10 +347,7 @@ namespace ClassicToUnicodeConverter
                         charValue = texArrayStr[i];
                         // FindChar reloads CharCombiC2U.xml on every call. Run time therefore
                         // grows with document length times table size.
-                        string FindChars = FindChar(charValue);
-
-
-                        fnlChar = FindChars;
+                        fnlChar = FindChar(charValue);
 
                     }
                     catch (Exception e5)
@@ -443,16 +434,14 @@ namespace ClassicToUnicodeConverter
         {
             string currentPath = Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath);
 
-            String anyType = str;
+            string result = str;
 
             try
             {
                 XmlDataDocument xmlFile = new XmlDataDocument();
                 // The table is read from the executable's directory, not the working directory.
                 xmlFile.DataSet.ReadXml(currentPath + @"\CharCombiC2U.xml");
-                DataSet ds = new DataSet();
-                
-                ds = xmlFile.DataSet;
+                DataSet ds = xmlFile.DataSet;
                 int RowCount = ds.Tables[0].Rows.Count;
                 
                 //Search data through ds(=dataset) 
@@ -460,23 +449,23 @@ namespace ClassicToUnicodeConverter
                 {
                     // RowCount - j runs from 0 up to RowCount - 1 as j counts down. With RowCount
                     // 3, rows 0, 1 and 2 are read in that order.
-                    string getTableValue = System.Convert.ToString((String)ds.Tables[0].Rows[RowCount - j][1]);
-                    string getTableReplace = System.Convert.ToString((String)ds.Tables[0].Rows[RowCount - j][0]);
+                    string getTableValue = (string)ds.Tables[0].Rows[RowCount - j][1];
+                    string getTableReplace = (string)ds.Tables[0].Rows[RowCount - j][0];
 
-                    if (string.Equals(getTableValue, str) == true)
+                    if (string.Equals(getTableValue, str))
                     {
-                        anyType = getTableReplace;
+                        result = getTableReplace;
                         break;
                     }
                 }
 
 
-                return anyType;
+                return result;
             }
             catch (Exception ex)
             {
                 MessageBox.Show(System.Convert.ToString(ex));
-                return anyType;
+                return result;
             }
         }
 
