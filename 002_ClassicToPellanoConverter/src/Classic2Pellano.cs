@@ -5,7 +5,6 @@ namespace ClassicToPellanoConverter
     using System.Windows.Forms;
     using System.IO;
     using Word = Microsoft.Office.Interop.Word;
-    using Rtf = System.Windows.Forms.RichTextBox;
     using System.Data;
     using System.Reflection;
     using System.Xml;
@@ -131,7 +130,6 @@ namespace ClassicToPellanoConverter
         string fileName;
         string fnlChar;
         string convString;
-        int FnlCount;
         /// <summary>
         /// Converts a picked document from Classic to Pellano. Word extracts the plain text, each
         /// code unit is mapped through CharCombination.xml, and the result is written to fileName +
@@ -143,10 +141,9 @@ namespace ClassicToPellanoConverter
             // runs on the UI thread.
             label1.Visible = true;
             convString = "";
-            string finalChar = null;
-            string singleChar;
-            string strSingle, SingleCharCpy;
-            int charLegth = 0;
+            string allText = null;
+            string strLine, strSequence;
+            int lineLength = 0;
             OpenFileDialog fileOpen = new System.Windows.Forms.OpenFileDialog();
             if (fileOpen.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
@@ -164,33 +161,30 @@ namespace ClassicToPellanoConverter
                 // it and saves it again in its own format further down.
                 FileStream outputFile = new FileStream(fileName + "_conv_Pellano.doc", FileMode.Create, FileAccess.Write);
                 StreamWriter outputStream = new StreamWriter(outputFile, System.Text.Encoding.UTF8);
-                while ((strSingle = inputStream.ReadLine()) != null)
+                while ((strLine = inputStream.ReadLine()) != null)
                 {
-                    charLegth = strSingle.Length;
-                    for (int i = 0; i < charLegth; i++)
+                    lineLength = strLine.Length;
+                    for (int i = 0; i < lineLength; i++)
                     {
-                        singleChar = strSingle.Substring(i, 1);
-                        finalChar += singleChar;
+                        allText += strLine.Substring(i, 1);
                     }
                     // A line feed stands in for each line break lost by ReadLine, so paragraphs
                     // survive the mapping. It passes through FindChar like any other character.
-                    char value = (char)10;
-                    string newValue = Convert.ToString(value);
-                    finalChar += newValue;
+                    allText += "\n";
                 }
                 // Splitting into one-character strings lets the matcher grow a window one code
                 // unit at a time. For example, "abc" becomes ["a","b","c"].
-                texArrayStr = new string[finalChar.Length];
-                for (int j = 0; j < finalChar.Length; j++)
+                texArrayStr = new string[allText.Length];
+                for (int j = 0; j < allText.Length; j++)
                 {
-                    texArrayStr[j] = finalChar.Substring(j, 1);
+                    texArrayStr[j] = allText.Substring(j, 1);
 
                 }
                 for (int a = 0; a < texArrayStr.Length; a++)
                 {
                     fnlChar = "";
                     string strInputChar = texArrayStr[a];
-                    SingleCharCpy = strInputChar;
+                    strSequence = strInputChar;
                     string charFind = FindChar(strInputChar);
                     fnlChar = charFind;
 
@@ -210,8 +204,8 @@ namespace ClassicToPellanoConverter
                                 // advances a to texArrayStr.Length, which ends both the do-while
                                 // and the outer for loop.
                                 strInputChar = texArrayStr[a + 1];
-                                SingleCharCpy += strInputChar;
-                                charFind = FindChar(SingleCharCpy);
+                                strSequence += strInputChar;
+                                charFind = FindChar(strSequence);
                                 // A single space is the not-found marker from FindChar. A table
                                 // row whose result is exactly " " therefore cannot be told apart
                                 // from a miss.
@@ -221,7 +215,7 @@ namespace ClassicToPellanoConverter
                                     a++;
                                 }
                             }
-                            catch (Exception ex)
+                            catch (Exception)
                             {
                                 a++;
                             }
@@ -291,23 +285,22 @@ namespace ClassicToPellanoConverter
         /// </summary>
         public string FindChar(string str)
         {
-            string Path = System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath);
+            string currentPath = Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath);
             string strTempResult = " ";
 
             try
             {
                 XmlDataDocument xmldoc = new XmlDataDocument();
-                xmldoc.DataSet.ReadXml(Path + "\\CharCombination.xml");
-                DataSet dSet = new DataSet();
-                dSet = xmldoc.DataSet;
-                int tRow = dSet.Tables[0].Rows.Count;
+                xmldoc.DataSet.ReadXml(currentPath + "\\CharCombination.xml");
+                DataSet dSet = xmldoc.DataSet;
+                int rowCount = dSet.Tables[0].Rows.Count;
 
-                // The loop counts i down while indexing tRow - i, so rows are still visited in
-                // file order from 0 to tRow - 1.
-                for (int i = tRow; i > 0; i--)
+                // The loop counts i down while indexing rowCount - i, so rows are still visited
+                // in file order from 0 to rowCount - 1.
+                for (int i = rowCount; i > 0; i--)
                 {
-                    string charValue = Convert.ToString(dSet.Tables[0].Rows[tRow - i][0]).Trim();
-                    string charResult = Convert.ToString(dSet.Tables[0].Rows[tRow - i][1]).Trim();
+                    string charValue = Convert.ToString(dSet.Tables[0].Rows[rowCount - i][0]).Trim();
+                    string charResult = Convert.ToString(dSet.Tables[0].Rows[rowCount - i][1]).Trim();
                     if (string.Equals(charValue, str))
                     {
                         strTempResult = charResult;
@@ -327,23 +320,22 @@ namespace ClassicToPellanoConverter
         /// result, used for Pellano to Classic. Because both directions share one table, duplicate
         /// values in column 1 resolve to the first row.
         /// </summary>
-        public string FindChar1(string str)
+        public string FindCharReverse(string str)
         {
-            string Path = System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath);
+            string currentPath = Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath);
             string strTempResult = " ";
 
             try
             {
                 XmlDataDocument xmldoc = new XmlDataDocument();
-                xmldoc.DataSet.ReadXml(Path + "\\CharCombination.xml");
-                DataSet dSet = new DataSet();
-                dSet = xmldoc.DataSet;
-                int tRow = dSet.Tables[0].Rows.Count;
+                xmldoc.DataSet.ReadXml(currentPath + "\\CharCombination.xml");
+                DataSet dSet = xmldoc.DataSet;
+                int rowCount = dSet.Tables[0].Rows.Count;
 
-                for (int i = tRow; i > 0; i--)
+                for (int i = rowCount; i > 0; i--)
                 {
-                    string charValue = Convert.ToString(dSet.Tables[0].Rows[tRow - i][1]).Trim();
-                    string charResult = Convert.ToString(dSet.Tables[0].Rows[tRow - i][0]).Trim();
+                    string charValue = Convert.ToString(dSet.Tables[0].Rows[rowCount - i][1]).Trim();
+                    string charResult = Convert.ToString(dSet.Tables[0].Rows[rowCount - i][0]).Trim();
                     if (string.Equals(charValue, str))
                     {
                         strTempResult = charResult;
@@ -396,22 +388,21 @@ namespace ClassicToPellanoConverter
 
         private void btnLnkInputComb_Click(object sender, EventArgs e)
         {
-            frmInputCombination a = new frmInputCombination();
-            a.Show();
+            frmInputCombination inputCombination = new frmInputCombination();
+            inputCombination.Show();
         }
 
         /// <summary>
-        /// Same pipeline as Start_Click but in the reverse direction, using FindChar1 and
+        /// Same pipeline as Start_Click but in the reverse direction, using FindCharReverse and
         /// SutonnyMJ. It writes to the same "_conv_Pellano.doc" name, so running both buttons on
         /// one source overwrites the earlier result.
         /// </summary>
         private void Start1_Click(object sender, System.EventArgs e)
         {
             convString = "";
-            string finalChar = null;
-            string singleChar;
-            string strSingle, SingleCharCpy;
-            int charLegth = 0;
+            string allText = null;
+            string strLine, strSequence;
+            int lineLength = 0;
             label1.Visible = true;
             OpenFileDialog fileOpen = new System.Windows.Forms.OpenFileDialog();
             if (fileOpen.ShowDialog() == System.Windows.Forms.DialogResult.OK)
@@ -426,32 +417,29 @@ namespace ClassicToPellanoConverter
                 StreamReader inputStream = new StreamReader(inputFile, System.Text.Encoding.UTF8);
                 FileStream outputFile = new FileStream(fileName + "_conv_Pellano.doc", FileMode.Create, FileAccess.Write);
                 StreamWriter outputStream = new StreamWriter(outputFile, System.Text.Encoding.UTF8);
-                while ((strSingle = inputStream.ReadLine()) != null)
+                while ((strLine = inputStream.ReadLine()) != null)
                 {
-                    charLegth = strSingle.Length;
-                    System.Diagnostics.Debug.WriteLine(Convert.ToString(charLegth));
-                    for (int i = 0; i < charLegth; i++)
+                    lineLength = strLine.Length;
+                    System.Diagnostics.Debug.WriteLine(Convert.ToString(lineLength));
+                    for (int i = 0; i < lineLength; i++)
                     {
-                        singleChar = strSingle.Substring(i, 1);
-                        finalChar += singleChar;
+                        allText += strLine.Substring(i, 1);
                     }
                     // A carriage return is used here as the line separator, unlike the line feed
                     // used in the Classic-to-Pellano direction.
-                    char value = (char)13;
-                    string newValue = Convert.ToString(value);
-                    finalChar += newValue;
+                    allText += "\r";
                 }
-                texArrayStr = new string[finalChar.Length];
-                for (int j = 0; j < finalChar.Length; j++)
+                texArrayStr = new string[allText.Length];
+                for (int j = 0; j < allText.Length; j++)
                 {
-                    texArrayStr[j] = finalChar.Substring(j, 1);
+                    texArrayStr[j] = allText.Substring(j, 1);
                 }
                 for (int a = 0; a < texArrayStr.Length; a++)
                 {
                     fnlChar = "";
                     string strInputChar = texArrayStr[a];
-                    SingleCharCpy = strInputChar;
-                    string charFind = FindChar1(strInputChar);
+                    strSequence = strInputChar;
+                    string charFind = FindCharReverse(strInputChar);
                     fnlChar = charFind;
 
                     do
@@ -463,16 +451,16 @@ namespace ClassicToPellanoConverter
                                 // Past the last element this throws, and the catch moves a to the
                                 // end, as in Start_Click.
                                 strInputChar = texArrayStr[a + 1];
-                                SingleCharCpy += strInputChar;
-                                charFind = FindChar1(SingleCharCpy);
-                                // Here " " is the not-found marker returned by FindChar1.
+                                strSequence += strInputChar;
+                                charFind = FindCharReverse(strSequence);
+                                // Here " " is the not-found marker returned by FindCharReverse.
                                 if (charFind != " ")
                                 {
                                     fnlChar = charFind;
                                     a++;
                                 }
                             }
-                            catch (Exception ex)
+                            catch (Exception)
                             {
                                 a++;
                             }
@@ -497,7 +485,7 @@ namespace ClassicToPellanoConverter
                 Word.Selection CurSel = wordApp.Selection;
                 CurSel.WholeStory();
                 CurSel.Font.Name = "SutonnyMJ";
-                CurSel.Font.Size = 16; ;
+                CurSel.Font.Size = 16;
 
                 object oSaveAsFilePath = fName;
                 object oFileFormat = Microsoft.Office.Interop.Word.WdSaveFormat.wdFormatXML;

@@ -6,9 +6,9 @@ namespace ClassicToPellanoConverter
     using System.Windows.Forms;
 
     /// <summary>
-    /// Shows the rows of CharCombination.xml, the table beside the exe that FindChar and FindChar1
-    /// read, so that a user can add or change a classic/Pellano pair. The table is written back to
-    /// that file when the form closes.
+    /// Shows the rows of CharCombination.xml, the table beside the exe that FindChar and
+    /// FindCharReverse read, so that a user can add or change a classic/Pellano pair. The table is
+    /// written back to that file when the form closes.
     /// </summary>
     public class frmInputCombination : System.Windows.Forms.Form
     {
